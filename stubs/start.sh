@@ -13,6 +13,8 @@ if [ ! -f $state/cert.pem ]; then
     openssl req -x509 -newkey rsa:2048 -nodes -days 365 -subj /CN=localhost -addext subjectAltName=DNS:localhost \
         -keyout $state/key.pem -out $state/cert.pem 2>/dev/null
 fi
+# Mono keeps an older certificate for localhost in place of a new one: drop it first.
+rm -f ~/.config/.mono/new-certs/Trust/$(openssl x509 -noout -subject_hash -in $state/cert.pem).0
 cert-sync --user $state/cert.pem >/dev/null
 pkill -f stubs/zoho_server.py || true
 nohup /usr/bin/python3 stubs/zoho_server.py --user "${ZOHO_USER:-sybezo@evnerix.com}" --key "${ZOHO_KEY:-zoho-test-key}" \

@@ -28,6 +28,7 @@ namespace SybeZo.Tests
             manager = My.MyProject.Forms.Manager;
             manager.Show();
             Assert.True(MessageBoxes.PumpUntil(() => manager.cnx));
+            settings.StartDay = DateTime.Today;
             manager.EmailTo.Text = "friend@example.com";
             manager.EmailSubject.Text = "Subject " + Guid.NewGuid();
             manager.EmailBody.Text = "The body";
@@ -161,7 +162,8 @@ namespace SybeZo.Tests
         public void ANewDayStartsTheCountAgain()
         {
             My.MySettingsProperty.Settings.StartDay = DateTime.Today.AddDays(-1);
-            My.MySettingsProperty.Settings.TimesLimiter = My.MySettingsProperty.Settings.TimesSentToday;
+            My.MySettingsProperty.Settings.TimesSentToday = 5;
+            My.MySettingsProperty.Settings.TimesLimiter = 5;
             Assert.Equal(new[] { "Email sent." }, Send());
 
             Assert.Equal(1, My.MySettingsProperty.Settings.TimesSentToday);

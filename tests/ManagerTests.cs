@@ -41,22 +41,18 @@ namespace SybeZo.Tests
             My.MySettingsProperty.Settings.Reset();
         }
 
-        private static int SentTimesNumber()
+        private static object Query(string sql)
         {
             using (MySqlConnection connection = new MySqlConnection(Alphas.chainne))
             {
                 connection.Open();
-                return Convert.ToInt32(new MySqlCommand("SELECT number FROM SentTimes WHERE ID_SHIT = 1", connection).ExecuteScalar());
+                return new MySqlCommand(sql, connection).ExecuteScalar();
             }
         }
 
-        private static void Execute(string sql)
+        private static int SentTimesNumber()
         {
-            using (MySqlConnection connection = new MySqlConnection(Alphas.chainne))
-            {
-                connection.Open();
-                new MySqlCommand(sql, connection).ExecuteNonQuery();
-            }
+            return Convert.ToInt32(Query("SELECT number FROM SentTimes WHERE ID_SHIT = 1"));
         }
 
         // Sends as the Send button does, and answers the message boxes it shows.
@@ -72,8 +68,7 @@ namespace SybeZo.Tests
         // The mail that the stand-in wrote for this test's subject, or null.
         private string Arrived(string extension)
         {
-            string file = Directory.GetFiles(MailFolder, "*." + extension).FirstOrDefault(name => File.ReadAllText(name).Contains(manager.EmailSubject.Text));
-            return file == null ? null : File.ReadAllText(file);
+            return Directory.GetFiles(MailFolder, "*." + extension).Select(File.ReadAllText).FirstOrDefault(mail => mail.Contains(manager.EmailSubject.Text));
         }
 
         private static string DecodedParts(string mail)
@@ -177,7 +172,7 @@ namespace SybeZo.Tests
             Assert.Equal("Last Update", manager.LabelUpdates.Text);
             try
             {
-                Execute("INSERT INTO UpdateApp (link, version) VALUES ('', '9.9.9')");
+                Query("INSERT INTO UpdateApp (link, version) VALUES ('', '9.9.9')");
                 using (MessageBoxes boxes = new MessageBoxes(DialogResult.Cancel))
                 {
                     Alphas.APP_UPDATE();
@@ -188,7 +183,7 @@ namespace SybeZo.Tests
             }
             finally
             {
-                Execute("DELETE FROM UpdateApp WHERE version = '9.9.9'");
+                Query("DELETE FROM UpdateApp WHERE version = '9.9.9'");
             }
         }
     }

@@ -64,6 +64,7 @@ namespace SybeZo.Tests
 
             Assert.Equal("someone@evnerix.com", My.MySettingsProperty.Settings.accountEmail);
             Assert.Equal("secret", My.MySettingsProperty.Settings.accountPass);
+            Assert.DoesNotContain("secret", (string)My.MySettingsProperty.Settings.PropertyValues["accountPass"].SerializedValue);
             Assert.Equal(string.Empty, login.password.Text);
             Assert.True(login.IsDisposed);
             Assert.True(My.MyProject.Forms.Manager.Visible);

@@ -118,12 +118,14 @@ namespace SybeZo.Tests
         public void ApiSendArrivesWithItsJsonFields()
         {
             manager.ViaAPI.Checked = true;
+            manager.EmailBody.Text = "Café body";
             Assert.Equal(new[] { "Email sent." }, Send());
 
             JObject mail = JObject.Parse(Arrived("json"));
             Assert.Equal("bounce@evnerix.com", (string)mail["bounce_address"]);
             Assert.Equal("someone@evnerix.com", (string)mail["from"]["address"]);
             Assert.Equal("friend@example.com", ((string)mail["to"][0]["email_address"]["address"]).Trim());
+            Assert.Contains("Café body", (string)mail["htmlbody"]);
             Assert.Contains("The signature", (string)mail["htmlbody"]);
         }
 

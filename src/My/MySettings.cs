@@ -1,5 +1,7 @@
 using System;
 using System.Configuration;
+using System.Security.Cryptography;
+using System.Text;
 using Microsoft.VisualBasic.CompilerServices;
 
 namespace SybeZo.My
@@ -25,12 +27,13 @@ namespace SybeZo.My
             set { this["accountEmail"] = value; }
         }
 
+        // Kept encrypted for the current user (DPAPI): the saved settings file never holds the password itself.
         [UserScopedSetting()]
         [DefaultSettingValue("")]
         public string accountPass
         {
-            get { return (string)this["accountPass"]; }
-            set { this["accountPass"] = value; }
+            get { string value = (string)this["accountPass"]; return value.Length == 0 ? value : Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(value), null, DataProtectionScope.CurrentUser)); }
+            set { this["accountPass"] = Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(value), null, DataProtectionScope.CurrentUser)); }
         }
 
         [UserScopedSetting()]

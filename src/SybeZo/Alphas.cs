@@ -31,7 +31,7 @@ namespace SybeZo
         [System.Runtime.InteropServices.DllImport("wininet.dll", CharSet = System.Runtime.InteropServices.CharSet.Ansi, ExactSpelling = true, SetLastError = true)]
         private static extern int InternetGetConnectedState(ref int lpdwFlags, int dwReserved);
         [System.Runtime.InteropServices.DllImport("kernel32.dll", CharSet = System.Runtime.InteropServices.CharSet.Ansi, ExactSpelling = true, SetLastError = true)]
-        private static extern int SetProcessWorkingSetSize(IntPtr hProcess, int dwMinimumWorkingSetSize, int dwMaximumWorkingSetSize);
+        private static extern int SetProcessWorkingSetSize(IntPtr hProcess, IntPtr dwMinimumWorkingSetSize, IntPtr dwMaximumWorkingSetSize);
         internal static string chainne = string.Format("Server={0};Port={1};User id={2};Password={3};Database={4};allow Zero DateTime=true", SybeZo.My.MySettingsProperty.Settings.Server, SybeZo.My.MySettingsProperty.Settings.Port, SybeZo.My.MySettingsProperty.Settings.UserID, SybeZo.My.MySettingsProperty.Settings.PasswordDB, SybeZo.My.MySettingsProperty.Settings.Database);
         internal static MySqlConnection Con = new MySqlConnection(chainne);
         internal static MySqlCommand cmd = new MySqlCommand();
@@ -40,7 +40,7 @@ namespace SybeZo
         public static bool VerificaConnessioneInternet()
         {
             bool result;
-            Ping verifica = new Ping();
+            using Ping verifica = new Ping();
 
             try
             {
@@ -93,15 +93,18 @@ namespace SybeZo
         }
         public static void MailerFunction_WithAttachement(string email, string accountEmail, string accountPass, string EmailSubject, string EmailBody, string SignatureText = null, object EmailAttachement = null)
         {
-            MailMessage message = new MailMessage();
-            SmtpClient smtp = new SmtpClient(SybeZo.My.MySettingsProperty.Settings.smtp);
+            using MailMessage message = new MailMessage();
+            using SmtpClient smtp = new SmtpClient(SybeZo.My.MySettingsProperty.Settings.smtp);
             message.From = new MailAddress(accountEmail);
             message.IsBodyHtml = true;
             message.Priority = MailPriority.High;
             message.To.Add(email);
             message.Subject = EmailSubject;
-            message.Body = EmailBody + Environment.NewLine + Environment.NewLine + Environment.NewLine + SignatureText + Environment.NewLine + Environment.NewLine + Environment.NewLine + Alphas.disclaimerText;
-            message.Attachments.Add(new Attachment(Conversions.ToString(EmailAttachement)));
+            message.Body = (EmailBody + Environment.NewLine + Environment.NewLine + Environment.NewLine + SignatureText + Environment.NewLine + Environment.NewLine + Environment.NewLine + Alphas.disclaimerText).Replace("\r\n", "\n").Replace("\n", "<br>");
+            if (EmailAttachement != null)
+            {
+                message.Attachments.Add(new Attachment(Conversions.ToString(EmailAttachement)));
+            }
             smtp.Port = 587;
             smtp.Credentials = new NetworkCredential(SybeZo.My.MySettingsProperty.Settings.username, SybeZo.My.MySettingsProperty.Settings.passkey);
             smtp.EnableSsl = true;
@@ -110,14 +113,14 @@ namespace SybeZo
         }
         public static void MailerFunction(string email, string accountEmail, string accountPass, string EmailSubject, string EmailBody, string SignatureText = null)
         {
-            MailMessage message = new MailMessage();
-            SmtpClient smtp = new SmtpClient(SybeZo.My.MySettingsProperty.Settings.smtp);
+            using MailMessage message = new MailMessage();
+            using SmtpClient smtp = new SmtpClient(SybeZo.My.MySettingsProperty.Settings.smtp);
             message.From = new MailAddress(accountEmail);
             message.IsBodyHtml = true;
             message.Priority = MailPriority.High;
             message.To.Add(email);
             message.Subject = EmailSubject;
-            message.Body = EmailBody + Environment.NewLine + Environment.NewLine + Environment.NewLine + SignatureText + Environment.NewLine + Environment.NewLine + Environment.NewLine + Alphas.disclaimerText;
+            message.Body = (EmailBody + Environment.NewLine + Environment.NewLine + Environment.NewLine + SignatureText + Environment.NewLine + Environment.NewLine + Environment.NewLine + Alphas.disclaimerText).Replace("\r\n", "\n").Replace("\n", "<br>");
             smtp.Port = 587;
             smtp.Credentials = new NetworkCredential(SybeZo.My.MySettingsProperty.Settings.username, SybeZo.My.MySettingsProperty.Settings.passkey);
             smtp.EnableSsl = true;
@@ -138,13 +141,14 @@ namespace SybeZo
                 new JProperty("from", new JObject(new JProperty("address", "" + accountEmail))),
                 new JProperty("to", new JArray(new JObject(new JProperty("email_address", new JObject(new JProperty("address", " " + email + " "), new JProperty("name", "Northwind Mailing")))))),
                 new JProperty("subject", "" + EmailSubject),
-                new JProperty("htmlbody", EmailBody + Environment.NewLine + Environment.NewLine + Environment.NewLine + SignatureText + Environment.NewLine + Environment.NewLine + Environment.NewLine + Alphas.disclaimerText));
-            byte[] bytes = new ASCIIEncoding().GetBytes(jObject.ToString());
+                new JProperty("htmlbody", (EmailBody + Environment.NewLine + Environment.NewLine + Environment.NewLine + SignatureText + Environment.NewLine + Environment.NewLine + Environment.NewLine + Alphas.disclaimerText).Replace("\r\n", "\n").Replace("\n", "<br>")));
+            byte[] bytes = new UTF8Encoding().GetBytes(jObject.ToString());
             Stream requestStream = httpWebRequest.GetRequestStream();
             requestStream.Write(bytes, 0, bytes.Length);
             requestStream.Close();
-            Stream responseStream = httpWebRequest.GetResponse().GetResponseStream();
-            new StreamReader(responseStream).ReadToEnd();
+            using Stream responseStream = httpWebRequest.GetResponse().GetResponseStream();
+            using StreamReader reader = new StreamReader(responseStream);
+            reader.ReadToEnd();
         }
         public static void Sending(Panel PI, DockStyle dockS)
         {
@@ -209,6 +213,7 @@ namespace SybeZo
             {
                 ProjectData.SetProjectError(ex);
                 Exception ex2 = ex;
+                Alphas.CloseConnection();
                 Interaction.MsgBox(ex2.Message);
                 ProjectData.ClearProjectError();
             }
@@ -230,6 +235,7 @@ namespace SybeZo
             {
                 ProjectData.SetProjectError(ex);
                 Exception ex2 = ex;
+                Alphas.CloseConnection();
                 Interaction.MsgBox(ex2.Message);
                 ProjectData.ClearProjectError();
             }
@@ -255,7 +261,7 @@ namespace SybeZo
                     MsgBoxResult msgBoxResult = Interaction.MsgBox("You have an update!! Do you wish to install?", MsgBoxStyle.OkCancel | MsgBoxStyle.Information, null);
                     if (msgBoxResult == MsgBoxResult.Ok)
                     {
-                        Process.Start(Environment.CurrentDirectory + "\\mupdater.exe");
+                        Process.Start(Application.StartupPath + "\\mupdater.exe");
                         Application.ExitThread();
                     }
                 }
@@ -270,6 +276,7 @@ namespace SybeZo
             {
                 ProjectData.SetProjectError(ex);
                 Exception ex2 = ex;
+                Alphas.CloseConnection();
                 Interaction.MsgBox(ex2.Message);
                 ProjectData.ClearProjectError();
             }
@@ -283,7 +290,7 @@ namespace SybeZo
                 bool flag = Environment.OSVersion.Platform == PlatformID.Win32NT;
                 if (flag)
                 {
-                    Alphas.SetProcessWorkingSetSize(Process.GetCurrentProcess().Handle, -1, -1);
+                    Alphas.SetProcessWorkingSetSize(Process.GetCurrentProcess().Handle, (IntPtr)(-1), (IntPtr)(-1));
                 }
             }
             catch (Exception ex)

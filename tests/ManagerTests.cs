@@ -43,7 +43,7 @@ namespace SybeZo.Tests
 
         private static object Query(string sql)
         {
-            using (MySqlConnection connection = new MySqlConnection(Alphas.chainne))
+            using (MySqlConnection connection = new MySqlConnection(Alphas.connectionString))
             {
                 connection.Open();
                 return new MySqlCommand(sql, connection).ExecuteScalar();

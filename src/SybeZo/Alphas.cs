@@ -32,8 +32,8 @@ namespace SybeZo
         private static extern int InternetGetConnectedState(ref int lpdwFlags, int dwReserved);
         [System.Runtime.InteropServices.DllImport("kernel32.dll", CharSet = System.Runtime.InteropServices.CharSet.Ansi, ExactSpelling = true, SetLastError = true)]
         private static extern int SetProcessWorkingSetSize(IntPtr hProcess, IntPtr dwMinimumWorkingSetSize, IntPtr dwMaximumWorkingSetSize);
-        internal static string chainne = string.Format("Server={0};Port={1};User id={2};Password={3};Database={4};allow Zero DateTime=true", SybeZo.My.MySettingsProperty.Settings.Server, SybeZo.My.MySettingsProperty.Settings.Port, SybeZo.My.MySettingsProperty.Settings.UserID, SybeZo.My.MySettingsProperty.Settings.PasswordDB, SybeZo.My.MySettingsProperty.Settings.Database);
-        internal static MySqlConnection Con = new MySqlConnection(chainne);
+        internal static string connectionString = string.Format("Server={0};Port={1};User id={2};Password={3};Database={4};allow Zero DateTime=true", SybeZo.My.MySettingsProperty.Settings.Server, SybeZo.My.MySettingsProperty.Settings.Port, SybeZo.My.MySettingsProperty.Settings.UserID, SybeZo.My.MySettingsProperty.Settings.PasswordDB, SybeZo.My.MySettingsProperty.Settings.Database);
+        internal static MySqlConnection Con = new MySqlConnection(connectionString);
         internal static MySqlCommand cmd = new MySqlCommand();
         internal static string sql = "";
         private static string disclaimerText = "Disclaimer :\r\n" + "The content of this email is confidential and intended for the recipient specified in the message only." + "\u200B" + "\r\n" + "It is strictly forbidden to share any part of this message and information with any third party, without the written consent of the sender.";
@@ -55,20 +55,20 @@ namespace SybeZo
 
             return result;
         }
-        public static void InternetChecker(Button @ref)
+        public static void InternetChecker(Button ConState)
         {
             int dwFlags = Alphas.InternetConnectionIsConfigured;
             int num = Alphas.InternetGetConnectedState(ref dwFlags, 0);
             if (num == 0)
             {
-                @ref.BackColor = Color.Tomato;
+                ConState.BackColor = Color.Tomato;
                 return;
             }
             dwFlags = Alphas.InternetConnectionIsConfigured;
             num = Alphas.InternetGetConnectedState(ref dwFlags, 0);
             if (num == 1)
             {
-                @ref.BackColor = Color.PaleGreen;
+                ConState.BackColor = Color.PaleGreen;
             }
         }
         public static void internetFocus(Button ConState, Panel PI, Label LI)

@@ -693,7 +693,7 @@ namespace SybeZo
         {
             if (PasswordShowHide.BorderStyle == BorderStyle.None)
             {
-                password.PasswordChar = Conversions.ToChar(string.Empty);
+                password.PasswordChar = '\0';
                 PasswordShowHide.BorderStyle = BorderStyle.Fixed3D;
             }
             else

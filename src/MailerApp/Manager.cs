@@ -470,8 +470,7 @@ namespace SybeZo
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex2 = ex;
-                Interaction.MsgBox(ex2.Message);
+                Interaction.MsgBox(ex.Message);
                 ProjectData.ClearProjectError();
             }
         }

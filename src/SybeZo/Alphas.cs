@@ -44,7 +44,7 @@ namespace SybeZo
 
             try
             {
-                result = verifica.Send("mail.zoho.com").Status == IPStatus.Success ? true : false;
+                result = verifica.Send("mail.zoho.com").Status == IPStatus.Success;
             }
             catch (Exception ex)
             {
@@ -174,8 +174,7 @@ namespace SybeZo
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex2 = ex;
-                Interaction.MsgBox(ex2.Message);
+                Interaction.MsgBox(ex.Message);
                 ProjectData.ClearProjectError();
             }
         }
@@ -191,8 +190,7 @@ namespace SybeZo
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex2 = ex;
-                Interaction.MsgBox(ex2.Message);
+                Interaction.MsgBox(ex.Message);
                 ProjectData.ClearProjectError();
             }
         }
@@ -212,9 +210,8 @@ namespace SybeZo
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex2 = ex;
                 Alphas.CloseConnection();
-                Interaction.MsgBox(ex2.Message);
+                Interaction.MsgBox(ex.Message);
                 ProjectData.ClearProjectError();
             }
         }
@@ -234,9 +231,8 @@ namespace SybeZo
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex2 = ex;
                 Alphas.CloseConnection();
-                Interaction.MsgBox(ex2.Message);
+                Interaction.MsgBox(ex.Message);
                 ProjectData.ClearProjectError();
             }
         }
@@ -267,17 +263,16 @@ namespace SybeZo
                 }
                 else
                 {
-                    Label labelUpdates2 = SybeZo.My.MyProject.Forms.Manager.LabelUpdates;
-                    labelUpdates2.Text = "Last Update";
-                    labelUpdates2.BorderStyle = BorderStyle.None;
+                    Label labelUpdates = SybeZo.My.MyProject.Forms.Manager.LabelUpdates;
+                    labelUpdates.Text = "Last Update";
+                    labelUpdates.BorderStyle = BorderStyle.None;
                 }
             }
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex2 = ex;
                 Alphas.CloseConnection();
-                Interaction.MsgBox(ex2.Message);
+                Interaction.MsgBox(ex.Message);
                 ProjectData.ClearProjectError();
             }
         }
@@ -287,8 +282,7 @@ namespace SybeZo
             {
                 GC.Collect();
                 GC.WaitForPendingFinalizers();
-                bool flag = Environment.OSVersion.Platform == PlatformID.Win32NT;
-                if (flag)
+                if (Environment.OSVersion.Platform == PlatformID.Win32NT)
                 {
                     Alphas.SetProcessWorkingSetSize(Process.GetCurrentProcess().Handle, (IntPtr)(-1), (IntPtr)(-1));
                 }
@@ -296,8 +290,7 @@ namespace SybeZo
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex2 = ex;
-                Interaction.MsgBox(ex2.ToString());
+                Interaction.MsgBox(ex.ToString());
                 ProjectData.ClearProjectError();
             }
         }

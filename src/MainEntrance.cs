@@ -412,7 +412,7 @@ namespace SybeZo
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = new EventHandler(Button1_Click);
+                EventHandler value1 = new EventHandler(SaveCred_Click);
                 if (_SaveCred != null)
                 {
                     _SaveCred.Click -= value1;
@@ -570,7 +570,7 @@ namespace SybeZo
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = new EventHandler(PasswordHide_Click);
+                EventHandler value1 = new EventHandler(PasswordShowHide_Click);
                 if (_PasswordShowHide != null)
                 {
                     _PasswordShowHide.Click -= value1;
@@ -653,7 +653,7 @@ namespace SybeZo
             Process.Start(new ProcessStartInfo("https://www.evnerix.com"));
         }
 
-        private void Button1_Click(object sender, EventArgs e)
+        private void SaveCred_Click(object sender, EventArgs e)
         {
             My.MySettingsProperty.Settings.accountEmail = email.Text;
             My.MySettingsProperty.Settings.accountPass = password.Text;
@@ -689,7 +689,7 @@ namespace SybeZo
             SaveBtnEnabler();
         }
 
-        private void PasswordHide_Click(object sender, EventArgs e)
+        private void PasswordShowHide_Click(object sender, EventArgs e)
         {
             if (PasswordShowHide.BorderStyle == BorderStyle.None)
             {
